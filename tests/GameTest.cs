@@ -1,0 +1,41 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The game keeps its state in statics: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test launches the game through the host, as the start command does, with a PlayerPrefs
+/// file of its own; a script exception anywhere fails the test.
+/// </summary>
+public abstract class GameTest : System.IDisposable
+{
+    protected readonly string Prefs = Path.Combine(Path.GetTempPath(), "bbk-test-" + System.Guid.NewGuid().ToString("N") + ".txt");
+
+    protected void Launch(int seed = 1) => Host.Launch(Prefs, seed);
+
+    /// <summary>The first launch resets the save and quits; the second opens the menu.</summary>
+    protected MenuBBK BootToMenu()
+    {
+        Launch();
+        Host.Run(5);
+        Launch();
+        Host.Run(3);
+        return Find("MenuBBK").GetComponent<MenuBBK>();
+    }
+
+    /// <summary>Runs host command lines (README.md).</summary>
+    protected static void Do(params string[] lines)
+    {
+        foreach (string line in lines) Assert.True(Host.Command(line), line);
+    }
+
+    protected static GameObject Find(string name) => Host.Find(name);
+
+    public void Dispose()
+    {
+        File.Delete(Prefs);
+        Assert.Empty(Engine.Errors);
+    }
+}

@@ -33,6 +33,11 @@ public abstract class GameTest : System.IDisposable
 
     protected static GameObject Find(string name) => Host.Find(name);
 
+    protected static bool Active(string name) => GameObject.Find(name) != null;
+
+    /// <summary>How many active objects have this name (Find gives only the first).</summary>
+    protected static int Count(string name) => System.Linq.Enumerable.Count(Engine.ActiveNames<Transform>(), n => n == name);
+
     public void Dispose()
     {
         File.Delete(Prefs);

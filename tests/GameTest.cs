@@ -38,6 +38,17 @@ public abstract class GameTest : System.IDisposable
     /// <summary>How many active objects have this name (Find gives only the first).</summary>
     protected static int Count(string name) => System.Linq.Enumerable.Count(Engine.ActiveNames<Transform>(), n => n == name);
 
+    /// <summary>What the game writes to standard output (Debug.Log, print, the ad stand-in's log) while it runs.</summary>
+    protected static string Output(System.Action run)
+    {
+        System.IO.TextWriter console = System.Console.Out;
+        var captured = new StringWriter();
+        System.Console.SetOut(captured);
+        try { run(); }
+        finally { System.Console.SetOut(console); }
+        return captured.ToString();
+    }
+
     public void Dispose()
     {
         File.Delete(Prefs);

@@ -15,7 +15,7 @@ public static class Scenes
     public const int Levels = 240;
 
     // Prefabs: objects outside every scene, copied by Instantiate.
-    public static GameObject Ball, Bullet, HitFx, CrashFx, Debris, BonusText, MoneyText, MusicManager, VisualBar;
+    public static GameObject Ball, Bullet, HitFx, PaddleFx, GlassFx, FinishFx, CrashFx, Debris, BonusText, MoneyText, MusicManager, VisualBar;
     public static GameObject[] PowerUps, Persons, Persons2, PersonsPlatforma;
     public static Material[] MatColor, MatColor2;
 
@@ -98,8 +98,10 @@ public static class Scenes
 
     static void MakePrefabs()
     {
-        HitFx = Obj("HitFx");
-        HitFx.AddComponent<DestroyObj>();
+        HitFx = Effect("HitFx");
+        PaddleFx = Effect("PaddleFx");
+        GlassFx = Effect("GlassFx");
+        FinishFx = Effect("FinishFx");
         CrashFx = Obj("CrashFx");
         CrashFx.AddComponent<AudioSource>().clip = Clip("crash", 0.5f);
         CrashFx.AddComponent<Sound_OffOn>();
@@ -117,12 +119,12 @@ public static class Scenes
         Ball.AddComponent<AudioSource>().clip = Clip("fire", 1f);
         Ball.AddComponent<TrailRenderer>();
         Ball ball = Ball.AddComponent<Ball>();
-        ball.Hit_particles_prefab = new[] { HitFx, HitFx, HitFx };
+        ball.Hit_particles_prefab = new[] { PaddleFx, GlassFx, FinishFx };
         ball.SuperSpeedPS = Obj("SuperSpeedPS", Ball.transform).AddComponent<ParticleSystem>();
         ball.SlowEmiter = Obj("SlowEmiter", Ball.transform).AddComponent<ParticleSystem>();
 
         Bullet = Body("Bullet", Vector3.zero, new Vector3(0.2f, 0.5f, 0.2f));
-        Bullet.AddComponent<Bullet_Velocity>().Hit_particles_prefab = new[] { HitFx, HitFx };
+        Bullet.AddComponent<Bullet_Velocity>().Hit_particles_prefab = new[] { HitFx, GlassFx };
 
         PowerUps = new[]
         {
@@ -149,9 +151,16 @@ public static class Scenes
         Persons2 = Previews("RightPart", k => float.Parse("2" + (k + 1)), MatColor2);
         PersonsPlatforma = Previews("Platform", k => k + 1, MatColor);
 
-        foreach (GameObject prefab in new[] { HitFx, CrashFx, Debris, BonusText, MoneyText, Ball, Bullet, MusicManager, VisualBar }
+        foreach (GameObject prefab in new[] { HitFx, PaddleFx, GlassFx, FinishFx, CrashFx, Debris, BonusText, MoneyText, Ball, Bullet, MusicManager, VisualBar }
                      .Concat(PowerUps).Concat(Persons).Concat(Persons2).Concat(PersonsPlatforma))
             Engine.MakePrefab(prefab);
+    }
+
+    static GameObject Effect(string name)
+    {
+        GameObject go = Obj(name);
+        go.AddComponent<DestroyObj>();
+        return go;
     }
 
     static GameObject PowerUp<T>(string name, GameObject text = null) where T : MonoBehaviour

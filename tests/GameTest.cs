@@ -25,6 +25,31 @@ public abstract class GameTest : System.IDisposable
         return Find("MenuBBK").GetComponent<MenuBBK>();
     }
 
+    /// <summary>From the menu to level n through the level select, as a player would; the bricks
+    /// have flown in after 150 frames.</summary>
+    protected void PlayLevel(int n = 1, int frames = 150, int seed = 1)
+    {
+        BootToMenu();
+        Launch(seed);
+        Host.Run(3);
+        Do("click MenuBBK OPEN_LEVELS_1_30", "click MenuBBK SELECT_LEVELS_PANEL", "click MenuBBK SELECT_SESON_" + ((n - 1) / 30 + 1), "run 1",
+            "click Level" + n + " SELECT_LEVELS " + (n + 1), "run " + frames);
+    }
+
+    /// <summary>Touches the fire button and lets go.</summary>
+    protected static void Launch_Ball() => Do("touch 18 -8", "run 1", "release", "run 1");
+
+    /// <summary>Floats equal to three decimals.</summary>
+    protected static readonly System.Collections.Generic.IEqualityComparer<(float, float)> Near = new NearComparer();
+
+    class NearComparer : System.Collections.Generic.IEqualityComparer<(float, float)>
+    {
+        public bool Equals((float, float) a, (float, float) b) => System.Math.Abs(a.Item1 - b.Item1) < 1e-3 && System.Math.Abs(a.Item2 - b.Item2) < 1e-3;
+        public int GetHashCode((float, float) v) => 0;
+    }
+
+    protected static GameObject Ball => Host.Find("ball_p(Clone)");
+
     /// <summary>Runs host command lines (README.md).</summary>
     protected static void Do(params string[] lines)
     {

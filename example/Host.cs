@@ -69,6 +69,9 @@ public static class Host
             case "contact":
                 Contact(Find(w[1]), Find(w[2]), w.Length > 4 ? new Vector3(F(w[3]), F(w[4]), 0) : (Vector3?)null);
                 return true;
+            case "drop":
+                Object.Instantiate(Scenes.PowerUps.First(p => p.name == w[1]), new Vector3(F(w[2]), F(w[3]), 0), Quaternion.identity);
+                return true;
             case "trigger": Trigger(Find(w[1]), Find(w[2]), "OnTriggerEnter"); return true;
             case "exit": Trigger(Find(w[1]), Find(w[2]), "OnTriggerExit"); return true;
             case "state": System.Console.WriteLine(State(w.Skip(1))); return true;

@@ -116,6 +116,7 @@ public static class Scenes
         MoneyText.AddComponent<Transform_Money>();
 
         Ball = Body("ball_p", Vector3.zero, new Vector3(0.8f, 0.8f, 0.8f), kinematic: true);
+        Ball.tag = "Ball";
         Ball.AddComponent<AudioSource>().clip = Clip("fire", 1f);
         Ball.AddComponent<TrailRenderer>();
         Ball ball = Ball.AddComponent<Ball>();

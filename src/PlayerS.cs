@@ -266,6 +266,13 @@ public class PlayerS: MonoBehaviour {
                 }
             }
 
+            // An extra-ball pickup (BonusBallPlus) raises BONUS_BALL_PLUSSS: one more ball, then it is cleared.
+            if (BONUS_BALL_PLUSSS == 1)
+            {
+                BONUS_BALL_PLUSSS = 0;
+                SpawnBallBonus();
+            }
+
 // ПУЛЕМЕТЧИК///////
 
             if (BONUS_MANAGER.Bonus_PulemetMode == 1) // если получил пулемет 

@@ -27,11 +27,13 @@ public class Puletmet : MonoBehaviour
             {
                 Instantiate(PulemetPrefab, transform.position, transform.rotation);
                 TimerPu = 0f;
+
+                Oboima_pulemet--;
             }
         }
 
-        // Uses this object's own count, which is separate from PlayerS.Oboima_pulemet. At 0 or
-        // below it ends gun mode and removes itself.
+        // Uses this object's own count, which is separate from PlayerS.Oboima_pulemet; each shot
+        // uses one. At 0 or below it ends gun mode and removes itself.
         if(Oboima_pulemet <= 0)
         {
             BONUS_MANAGER.Bonus_PulemetMode = 0;

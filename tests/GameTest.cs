@@ -25,6 +25,17 @@ public abstract class GameTest : System.IDisposable
         return Find("MenuBBK").GetComponent<MenuBBK>();
     }
 
+    /// <summary>A launch with no scene loaded, for the older scene scripts that a test places on
+    /// objects of its own; the build list holds just the scenes they load, empty.</summary>
+    protected void EmptyScene()
+    {
+        Launch();
+        Engine.Reset();
+        PlayerPrefs.path = Prefs;
+        UnityEngine.SceneManagement.SceneManager.AddToBuild("Menu", () => { });
+        UnityEngine.SceneManagement.SceneManager.AddToBuild("Level1", () => { });
+    }
+
     /// <summary>From the menu to level n through the level select, as a player would; the bricks
     /// have flown in after 150 frames.</summary>
     protected void PlayLevel(int n = 1, int frames = 150, int seed = 1)

@@ -48,16 +48,18 @@ namespace AppodealAds.Unity.Android
             if ((adTypes & Appodeal.INTERSTITIAL) != 0) interstitial?.onInterstitialLoaded();
         }
 
+        bool Cached(int adTypes) => adTypes != 0 && (cached & adTypes) == adTypes;
+
         public bool isLoaded(int adTypes)
         {
             Log("isLoaded(" + adTypes + ")");
-            return adTypes != 0 && (cached & adTypes) == adTypes;
+            return Cached(adTypes);
         }
 
         public bool show(int adTypes)
         {
             Log("show(" + adTypes + ")");
-            if (!isLoaded(adTypes)) return false;
+            if (!Cached(adTypes)) return false;
             if ((adTypes & Appodeal.REWARDED_VIDEO) != 0 && rewarded != null)
             {
                 rewarded.onRewardedVideoShown();

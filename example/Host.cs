@@ -146,7 +146,9 @@ public static class Host
         TextReader input = args.Length > 0 ? File.OpenText(args[0]) : System.Console.In;
         string line;
         while (!Engine.Quitting && (line = input.ReadLine()) != null) Command(line);
-        if (Engine.Quitting) System.Console.WriteLine("Application quit; PlayerPrefs written to " + Path.GetFullPath(prefs));
+        // The end of input closes the game: PlayerPrefs are written, as Unity does on quit.
+        PlayerPrefs.Save();
+        System.Console.WriteLine((Engine.Quitting ? "Application quit" : "End of input") + "; PlayerPrefs written to " + Path.GetFullPath(prefs));
         return 0;
     }
 }

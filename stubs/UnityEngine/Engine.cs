@@ -37,6 +37,7 @@ namespace UnityEngine
             pendingLoad = -1;
             building = false;
             Quitting = false;
+            Application.quitRequested = false;
             SceneManager.buildList.Clear();
             Time.Reset();
             Input.Reset();

@@ -127,7 +127,6 @@ namespace UnityEngine
         {
             values = null;
             file = null;
-            Application.quitRequested = false;
         }
     }
 

@@ -66,7 +66,6 @@ namespace UnityEngine
     public static class Mathf
     {
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
-        public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
         public static float Max(float a, float b) => a > b ? a : b;
         public static int FloorToInt(float f) => (int)System.Math.Floor(f);
     }
@@ -86,7 +85,5 @@ namespace UnityEngine
             if (min == max) return min;
             return min < max ? min + random.Next(max - min) : max + 1 + random.Next(min - max);
         }
-
-        public static float Range(float min, float max) => min + (float)random.NextDouble() * (max - min);
     }
 }

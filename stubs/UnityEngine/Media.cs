@@ -126,12 +126,6 @@ namespace UnityEngine
         public AnimationState this[string name]
             => states.TryGetValue(name, out AnimationState s) ? s : states[name] = new AnimationState { name = name };
 
-        public bool isPlaying { get; private set; }
-
-        public bool Play(string animation)
-        {
-            isPlaying = true;
-            return true;
-        }
+        public bool Play(string animation) => true;
     }
 }

@@ -22,7 +22,7 @@ namespace UnityEngine
         }
     }
 
-    public enum KeyCode { None, Escape, Space, Return }
+    public enum KeyCode { None, Escape }
 
     /// <summary>The host sets the touch (button 0 held at a screen point) and presses keys: a key is
     /// down in the frame after the press and up in the frame after that.</summary>

@@ -78,14 +78,9 @@ namespace UnityEngine
             StepCoroutines();
             Each("LateUpdate");
 
-            foreach (var (obj, at) in timedDestroys.ToArray())
-            {
-                if (at <= Time.time)
-                {
-                    timedDestroys.Remove((obj, at));
-                    DestroyNow(obj);
-                }
-            }
+            List<(Object obj, float at)> due = timedDestroys.FindAll(d => d.at <= Time.time);
+            timedDestroys.RemoveAll(d => d.at <= Time.time);
+            foreach (var (obj, _) in due) DestroyNow(obj);
             List<Object> now = destroys;
             destroys = new List<Object>();
             foreach (Object obj in now) DestroyNow(obj);

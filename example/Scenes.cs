@@ -89,10 +89,8 @@ public static class Scenes
             return asset;
         }
         GameObject holder = typeof(Graphic).IsAssignableFrom(type) ? UI(name, parent) : Obj(name, parent);
-        return type == typeof(Transform) ? holder.transform : (object)(holder.GetComponent(type) ?? holder.AddComponent(type));
+        return type == typeof(Transform) ? holder.transform : (object)holder.AddComponent(type);
     }
-
-    static Component GetComponent(this GameObject go, System.Type type) => go.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType);
 
     // ---------- prefabs ----------
 

@@ -364,6 +364,7 @@ public static class Scenes
     static void StoreScene()
     {
         Obj("Store").AddComponent<MenuStore>();
+        UI("BlackScreen").AddComponent<CanvasGroup>();
         Obj("BlackScreens").AddComponent<BlackScreens>();
     }
 }

@@ -59,15 +59,5 @@ public class EffectsTests : GameTest
         Assert.NotNull(GameObject.Find("HitFx(Clone)"));
         Do("run 20");
         Assert.Null(GameObject.Find("HitFx(Clone)"));
-
-        Do("click Canvas LoadMenu", "run 3", "click MenuBBK OpenStore", "run 2");
-        CanvasGroup black = Find("BlackScreen").GetComponent<CanvasGroup>();
-        Assert.Same(Find("Canvas").transform, black.transform.parent);
-        Assert.InRange(black.alpha, 0.95f, 1f);
-        Do("run 118");
-        Assert.NotNull(Find("BlackScreens"));
-        Do("run 2");
-        Assert.Null(GameObject.Find("BlackScreens"));
-        Assert.Equal(0f, black.alpha, 2);
     }
 }

@@ -102,10 +102,18 @@ public class MenuTests : GameTest
     public void TheStoreSceneOpensAndItsExitReturnsThroughBootToTheMenu()
     {
         BootToMenu();
-        Do("click MenuBBK OpenStore", "run 1");
+        // Past the menu's own fade, whose BlackScreen is then switched off.
+        Do("run 200", "click MenuBBK OpenStore", "run 1");
         Assert.Equal("Menu_Store", Application.loadedLevelName);
-        Do("run 130");
+        Do("run 1");
+        CanvasGroup black = Find("BlackScreen").GetComponent<CanvasGroup>();
+        Assert.Same(Find("Canvas").transform, black.transform.parent);
+        Assert.InRange(black.alpha, 0.95f, 1f);
+        Do("run 118");
+        Assert.NotNull(Find("BlackScreens"));
+        Do("run 2");
         Assert.Null(GameObject.Find("BlackScreens"));
+        Assert.Equal(0f, black.alpha, 2);
         Do("click Store ExitStore", "run 1");
         Assert.Equal("Game_MANAGER", Application.loadedLevelName);
         Do("run 2");

@@ -138,12 +138,14 @@ public class PowerUpTests : GameTest
     [Fact]
     public void TheMachineGunFiresItsClipEveryPointFourSecondsAndAnEmptyClipEndsIt()
     {
+        BootToMenu();
+        Do("click MenuBBK PlusMoney", "click MenuBBK BUY_BULLETS_STORE");
         PlayLevel();
         Catch("MachineGun");
-        Assert.Equal((1, 10), (BONUS_MANAGER.Bonus_PulemetMode, PlayerS.Oboima_pulemet));
+        Assert.Equal((1, 10 + 1), (BONUS_MANAGER.Bonus_PulemetMode, PlayerS.Oboima_pulemet));
         Do("run 24");
         Assert.Equal(1, Count("Bullet(Clone)"));
-        Assert.Equal(9, PlayerS.Oboima_pulemet);
+        Assert.Equal(10, PlayerS.Oboima_pulemet);
         Do("run 1");
         Assert.Equal(new Vector3(0, 35, 0), Find("Bullet(Clone)").GetComponent<Rigidbody>().velocity);
         Do("contact Bullet(Clone) Brick2", "run 1");

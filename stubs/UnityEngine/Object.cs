@@ -127,7 +127,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => owner.GetComponent<T>();
         public bool CompareTag(string tag) => owner.CompareTag(tag);
-        public void SendMessage(string methodName, object value = null) => owner.SendMessage(methodName, value);
 
         /// <summary>Called on a component of an Instantiate copy once its fields are copied.</summary>
         internal virtual void AfterCopy() { }

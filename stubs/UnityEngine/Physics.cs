@@ -73,7 +73,6 @@ namespace UnityEngine
     {
         public Collider collider;
         public Vector3 point;
-        public float distance;
     }
 
     public static class Physics
@@ -100,7 +99,7 @@ namespace UnityEngine
                     || near >= best)
                     continue;
                 best = near;
-                hitInfo = new RaycastHit { collider = c, point = ray.origin + ray.direction * near, distance = near };
+                hitInfo = new RaycastHit { collider = c, point = ray.origin + ray.direction * near };
             }
             return hitInfo.collider != null;
         }

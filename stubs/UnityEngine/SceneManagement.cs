@@ -8,8 +8,6 @@ namespace UnityEngine.SceneManagement
     {
         internal static readonly List<(string name, System.Action build)> buildList = new List<(string, System.Action)>();
 
-        public static int sceneCountInBuildSettings => buildList.Count;
-
         /// <summary>Adds a scene at the next build index; its builder creates the scene's objects.</summary>
         public static void AddToBuild(string name, System.Action build) => buildList.Add((name, build));
     }

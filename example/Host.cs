@@ -94,11 +94,7 @@ public static class Host
             ParameterInfo[] p = m.GetParameters();
             object[] args = p.Length == 0 ? null : new[] { System.Convert.ChangeType(arg, p[0].ParameterType, CultureInfo.InvariantCulture) };
             try { m.Invoke(mb, args); }
-            catch (TargetInvocationException e)
-            {
-                Engine.Errors.Add(e.InnerException.ToString());
-                System.Console.WriteLine(e.InnerException);
-            }
+            catch (TargetInvocationException e) { Engine.LogError(e.InnerException); }
             return;
         }
         throw new System.ArgumentException(objectName + " has no handler " + handler);

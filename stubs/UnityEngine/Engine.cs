@@ -174,7 +174,8 @@ namespace UnityEngine
             catch (TargetInvocationException e) { LogError(e.InnerException); }
         }
 
-        static void LogError(System.Exception e)
+        /// <summary>Logs a script error, as Unity does, and keeps it in Errors.</summary>
+        public static void LogError(System.Exception e)
         {
             string line = e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace;
             Errors.Add(line);

@@ -180,7 +180,8 @@ public static class Scenes
         {
             GameObject go = Obj(name + (k + 1));
             go.AddComponent<Renderer>().sharedMaterial = materials[k];
-            go.AddComponent<GetColorPlat>().ID_R = colorKey(k);
+            GetColorPlat part = go.AddComponent<GetColorPlat>();
+            part.ID_R = part.ID_G = part.ID_B = colorKey(k);
             return go;
         }).ToArray();
 
@@ -357,7 +358,9 @@ public static class Scenes
         GameObject bolt = Obj("Lightning");
         bolt.AddComponent<Renderer>();
         bolt.AddComponent<LightningBolt>();
-        Obj("Spinner").AddComponent<rotate_sprite>().Rotate_z = 90f;
+        rotate_sprite spinner = Obj("Spinner").AddComponent<rotate_sprite>();
+        spinner.Rotate_z = 90f;
+        spinner.start_rotate = true;
     }
 
     /// <summary>The store scene: its exit button script and the black-screen fade.</summary>

@@ -65,6 +65,9 @@ public class Bricks : MonoBehaviour {
 	
 	void OnCollisionEnter(Collision col){
 			
+		// A brick that has already died waits for its Destroy; a second hit in the same step
+		// must not score or count it again.
+		if (StartD == 1) return;
 		hitPoints--;
 		
 		if(BrickR)
@@ -77,7 +80,7 @@ public class Bricks : MonoBehaviour {
 			
 			if (Textures) {
 				// The index is the remaining hitPoints, so BrickT needs at least hitPoints
-				// entries. A hit that drops it below zero reads an invalid index.
+				// entries.
 				BrickR.material.mainTexture = BrickT[hitPoints];
 			} 
 		}

@@ -391,7 +391,7 @@ public class ColorChange : MonoBehaviour {
 			ID_MAT2 = 9;
 		}
 		if(MenuBBK.Select_Player == 10){
-			ID_PLAYER = 9;
+			ID_PLAYER = 10;
 			ID_R = 211;
 			ID_G = 211;
 			ID_B = 211;
@@ -399,7 +399,7 @@ public class ColorChange : MonoBehaviour {
 		}
 		
 		if(MenuBBK.Select_Player == 11){
-			ID_PLAYER = 9;
+			ID_PLAYER = 11;
 			ID_R = 212;
 			ID_G = 212;
 			ID_B = 212;
@@ -407,7 +407,7 @@ public class ColorChange : MonoBehaviour {
 		}
 		
 		if(MenuBBK.Select_Player == 12){
-			ID_PLAYER = 9;
+			ID_PLAYER = 12;
 			ID_R = 213;
 			ID_G = 213;
 			ID_B = 213;
@@ -415,7 +415,7 @@ public class ColorChange : MonoBehaviour {
 		}
 		
 		if(MenuBBK.Select_Player == 13){
-			ID_PLAYER = 9;
+			ID_PLAYER = 13;
 			ID_R = 214;
 			ID_G = 214;
 			ID_B = 214;
@@ -423,7 +423,7 @@ public class ColorChange : MonoBehaviour {
 		}
 		
 		if(MenuBBK.Select_Player == 14){
-			ID_PLAYER = 9;
+			ID_PLAYER = 14;
 			ID_R = 215;
 			ID_G = 215;
 			ID_B = 215;

@@ -13,17 +13,15 @@ public class DeathZone : MonoBehaviour {
 	}
     void OnTriggerEnter(Collider other)
     {
-        // A ball is killed if present, but a life is lost on every trigger entry, including by
-        // non-ball objects.
+        // Only a ball that enters costs a life; other objects, such as dropped items, do not.
         Ball ball = other.GetComponent<Ball>();
         
         if(ball)
         {
             
 	      ball.Die();
-          
+		  PlayerS.Lives--;
         }
-		PlayerS.Lives--;
     }
 	
 }

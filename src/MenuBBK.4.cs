@@ -8,16 +8,17 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener
     public void SELECTED_BOUGHT_Player()
     {
         // Runs when the player confirms a vehicle pick. The click sound plays first and on every
-        // call, even when no block below matches and nothing is saved. After it, at most one of
+        // call, even when no block below matches and no pick is saved. After it, at most one of
         // twenty blocks saves the pick. The checks at the end then clamp all twenty ActivePlayer
-        // fields to 0 or 1 whether or not a block ran.
+        // fields to 0 or 1 whether or not a block ran, and save them.
         PlaySound_click_button();//Звук При Нажатии На Кнопку
 
         // Select_Player counts from zero but the vehicle fields count from one. Value 0 pairs with
         // OpenPlayer1 and ActivePlayer1, and value 19 pairs with OpenPlayer20 and ActivePlayer20.
         // A block runs only when its OpenPlayer field is 0. When that field holds any other value,
-        // or Select_Player is outside 0 to 19, nothing reaches PlayerPrefs and only the clamp at
-        // the end changes anything. The twenty checks are plain ifs, not else-ifs. No block
+        // or Select_Player is outside 0 to 19, no pick reaches PlayerPrefs and only the clamp at
+        // the end, which saves the twenty flags, changes anything. The twenty checks are plain
+        // ifs, not else-ifs. No block
         // changes Select_Player, though, and each one tests a different value, so a single call
         // enters at most one block. Each block stores i, i2 and i_plat exactly as they stand,
         // without any range check. Those three must therefore already hold the chosen vehicle's
@@ -1638,8 +1639,7 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener
         if (ActivePlayer1 >= 1)
         {
             // A flag that was already 1 and was raised again holds 2 at this point. It is brought
-            // back to 1 here, so confirming the same vehicle twice in a row leaves it at 1 in
-            // memory.
+            // back to 1 here, so confirming the same vehicle twice in a row leaves it at 1.
             ActivePlayer1 = 1;
         }
         //-----------------------------------------------------------------------------------------------------------------
@@ -1865,7 +1865,7 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener
         if (ActivePlayer20 <= 0)//ИЗУМРУДНЫЙ
         {
             // ActivePlayer20 at -1 becomes 0. Once this last pair has run, every one of the twenty
-            // fields is exactly 0 or 1 in memory.
+            // fields is exactly 0 or 1.
             ActivePlayer20 = 0;
         }
         // Only values of 1 or more pass.
@@ -1874,5 +1874,27 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener
             // A raised ActivePlayer20 of 2 returns to 1.
             ActivePlayer20 = 1;
         }
+        // The blocks above saved the flags before this clamp, so the clamped values are saved
+        // again and the next start reads 0 or 1.
+        PlayerPrefs.SetInt("ActivePlayer1", ActivePlayer1);
+        PlayerPrefs.SetInt("ActivePlayer2", ActivePlayer2);
+        PlayerPrefs.SetInt("ActivePlayer3", ActivePlayer3);
+        PlayerPrefs.SetInt("ActivePlayer4", ActivePlayer4);
+        PlayerPrefs.SetInt("ActivePlayer5", ActivePlayer5);
+        PlayerPrefs.SetInt("ActivePlayer6", ActivePlayer6);
+        PlayerPrefs.SetInt("ActivePlayer7", ActivePlayer7);
+        PlayerPrefs.SetInt("ActivePlayer8", ActivePlayer8);
+        PlayerPrefs.SetInt("ActivePlayer9", ActivePlayer9);
+        PlayerPrefs.SetInt("ActivePlayer10", ActivePlayer10);
+        PlayerPrefs.SetInt("ActivePlayer11", ActivePlayer11);
+        PlayerPrefs.SetInt("ActivePlayer12", ActivePlayer12);
+        PlayerPrefs.SetInt("ActivePlayer13", ActivePlayer13);
+        PlayerPrefs.SetInt("ActivePlayer14", ActivePlayer14);
+        PlayerPrefs.SetInt("ActivePlayer15", ActivePlayer15);
+        PlayerPrefs.SetInt("ActivePlayer16", ActivePlayer16);
+        PlayerPrefs.SetInt("ActivePlayer17", ActivePlayer17);
+        PlayerPrefs.SetInt("ActivePlayer18", ActivePlayer18);
+        PlayerPrefs.SetInt("ActivePlayer19", ActivePlayer19);
+        PlayerPrefs.SetInt("ActivePlayer20", ActivePlayer20);
     }
 }

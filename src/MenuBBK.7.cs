@@ -806,45 +806,45 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener
         if (ScalePlatXP == 3)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale4;
-            TextUpg[2].text = "5 > 6";
+            TextUpg[2].text = "4 > 5";
         }
 
 
         if (ScalePlatXP == 4)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale5;
-            TextUpg[2].text = "6 > 7";
+            TextUpg[2].text = "5 > 6";
         }
 
         if (ScalePlatXP == 5)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale6;
-            TextUpg[2].text = "7 > 8";
+            TextUpg[2].text = "6 > 7";
         }
 
 
         if (ScalePlatXP == 6)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale7;
-            TextUpg[2].text = "8 > 9";
+            TextUpg[2].text = "7 > 8";
         }
 
         if (ScalePlatXP == 7)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale8;
-            TextUpg[2].text = "9 > 10";
+            TextUpg[2].text = "8 > 9";
         }
 
         if (ScalePlatXP == 8)
         {
             TEXT_STORE_PRICE[2].text = "" + PriceScale9;
-            TextUpg[2].text = "10 > 11";
+            TextUpg[2].text = "9 > 10";
         }
 
         if (ScalePlatXP == 9)
         {
             TEXT_STORE_PRICE[2].text = "MAX";
-            TextUpg[2].text = "11 > 11     MAX";
+            TextUpg[2].text = "10 > 10     MAX";
         }
 
 

@@ -14,7 +14,8 @@ public class rotate_sprite : MonoBehaviour {
 	}
 	
 	void Update () {
-		// Only Rotate_z is applied, as degrees per second.
+		// Only Rotate_z is applied, as degrees per second, and only while start_rotate is set.
+		if (start_rotate)
 		transform.Rotate(new Vector3(0f, 0f, Rotate_z) * Time.deltaTime);
 	}
 }

@@ -108,8 +108,9 @@ public class LevelTests : GameTest
         Assert.Same(strong.BrickT[1], strong.BrickR.material.mainTexture);
         Assert.Equal(1, Count("HitFx(Clone)"));
         Assert.Equal(0, GameManager_BB.Score_Player);
+        // Each brick is struck twice in one step, as by a ball and a bullet: it dies and scores once.
         foreach (string brick in new[] { "Brick1", "Brick2", "Brick3", "Brick4" })
-            Do("contact " + brick + " ball_p(Clone)", "run 1");
+            Do("contact " + brick + " ball_p(Clone)", "contact " + brick + " ball_p(Clone)", "run 1");
         Assert.Equal(4, GameManager_BB.Score_Player);
         Assert.Equal(1, Bricks.numbricks);
         Assert.Null(GameObject.Find("Brick1"));
@@ -162,6 +163,8 @@ public class LevelTests : GameTest
         PlayLevel();
         Launch_Ball();
         BONUS_MANAGER.Mode_Speed = 1;
+        Do("drop Coin 0 -15", "trigger Coin(Clone) DeathZone", "run 1");
+        Assert.Equal(1, PlayerS.Lives);
         GameObject first = Ball;
         Do("trigger ball_p(Clone) DeathZone", "run 1");
         Assert.False(first);

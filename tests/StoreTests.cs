@@ -121,6 +121,8 @@ public class StoreTests : GameTest
 
         Do("click MenuBBK SELECTED_BOUGHT_Player", "run 25");
         Assert.Equal((1, 1, 1), (PlayerPrefs.GetInt("Select_Player"), PlayerPrefs.GetInt("I_PL"), PlayerPrefs.GetInt("ActivePlayer2")));
+        Do("click MenuBBK SELECTED_BOUGHT_Player");
+        Assert.Equal((0, 1, 0), (PlayerPrefs.GetInt("ActivePlayer1"), PlayerPrefs.GetInt("ActivePlayer2"), PlayerPrefs.GetInt("ActivePlayer3")));
         Assert.Equal("MY", menu.BUY_SELECT_PLAYER_TEXT.text);
         Do("click MenuBBK SelectPlatforma 0", "run 25");
         Assert.Equal("SELECT", menu.BUY_SELECT_PLAYER_TEXT.text);

@@ -442,10 +442,9 @@ public class GameManager_BB : MonoBehaviour, IInterstitialAdListener
     public void Next_Level ()
     {
         NextLevel_callback = 0;
-        // Interstitial type 1 shows only if already cached; otherwise the level advances with no
-        // ad.
-        if(Appodeal.isLoaded(1)){
-        Appodeal.show(1);
+        // An interstitial shows only if already cached; otherwise the level advances with no ad.
+        if(Appodeal.isLoaded(Appodeal.INTERSTITIAL)){
+        Appodeal.show(Appodeal.INTERSTITIAL);
         }
         PlayerPrefs.SetInt ("Score_Players", Score_Player);
         PlayerPrefs.SetInt ("Money_all", Money);

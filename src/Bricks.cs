@@ -32,7 +32,7 @@ public class Bricks : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		BR = GetComponent<Transform>().transform;
+		BR = transform;
 		// Random.Range with ints excludes the max, so the start z lies in -124 to -40.
 		BR.transform.position = new Vector3(transform.position.x,transform.position.y,Random.Range(-40,-125));
 		BrickR = GetComponent<Renderer>();
@@ -74,7 +74,7 @@ public class Bricks : MonoBehaviour {
 		{
 			if(Brick_object)
 			{
-				GameObject bHit = (GameObject) Instantiate(BrickHitPrefab, transform.position, Quaternion.identity);
+				GameObject bHit = Instantiate(BrickHitPrefab, transform.position, Quaternion.identity);
 				Destroy(bHit, 3.0f);
 			}
 			
@@ -97,7 +97,7 @@ public class Bricks : MonoBehaviour {
 		StartD = 1;
 		if(Brick_object)
 	    {
-			GameObject b = (GameObject) Instantiate(Brick_object, transform.position, Quaternion.identity);
+			GameObject b = Instantiate(Brick_object, transform.position, Quaternion.identity);
 	        Destroy(b, 4.0f);
 	    }
 		

@@ -20,7 +20,7 @@ public class BricksBlack : MonoBehaviour {
 	}
 	
 	void OnCollisionEnter(Collision col){
-		GameObject bHit = (GameObject) Instantiate(BrickHitPrefab, transform.position, Quaternion.identity);
+		GameObject bHit = Instantiate(BrickHitPrefab, transform.position, Quaternion.identity);
 		Destroy(bHit, 3.0f);
 	}
 }

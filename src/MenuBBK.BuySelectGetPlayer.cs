@@ -220,14 +220,14 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener {
 	/// Reads i, i2 and i_plat as they are, so callers must keep them in range first.
 	/// </summary>
 	public void GetPlayer(){//Функция Загрузки Игрока
-		    	GameObject GetPersons = Persons[i] as GameObject;
-		    	GameObject GetPersons2 = Persons2[i2] as GameObject;
-		    	GameObject GetPersons3 = PersonsPlatforma[i_plat] as GameObject;
+		    	GameObject GetPersons = Persons[i];
+		    	GameObject GetPersons2 = Persons2[i2];
+		    	GameObject GetPersons3 = PersonsPlatforma[i_plat];
 		    	
-		    	GameObject Per1 = Instantiate(GetPersons, LeftP.transform.position, transform.rotation) as GameObject;
-		    	GameObject Per2 = Instantiate(GetPersons2, RightP.transform.position, transform.rotation) as GameObject;
+		    	GameObject Per1 = Instantiate(GetPersons, LeftP.transform.position, transform.rotation);
+		    	GameObject Per2 = Instantiate(GetPersons2, RightP.transform.position, transform.rotation);
 		    	
-		    	GameObject Per3 = Instantiate(GetPersons3, PlatformaCenter.transform.position, transform.rotation) as GameObject;
+		    	GameObject Per3 = Instantiate(GetPersons3, PlatformaCenter.transform.position, transform.rotation);
 	   	Per1.transform.parent=LeftP.transform;
 	   	Per2.transform.parent=RightP.transform;
 	   	

@@ -26,8 +26,8 @@ public class MusicVisulisation : MonoBehaviour {
         {
             // Bars are spaced by a share of the screen width. With 5 bars on a 1080-pixel screen,
             // 1080 / 4.5 / 5 = 48 pixels apart.
-            float angle = i * Screen.width / 4.5f / numberOfObjects;  // берем размер и делим для растановки квадратов
-            Vector3 pos = new Vector3(RadioPiv.transform.position.x + Mathf.Max(angle, angle), RadioPiv.transform.position.y, RadioPiv.transform.position.z); // расталавиваем квадраты
+            float offsetX = i * Screen.width / 4.5f / numberOfObjects;  // берем размер и делим для растановки квадратов
+            Vector3 pos = new Vector3(RadioPiv.transform.position.x + offsetX, RadioPiv.transform.position.y, RadioPiv.transform.position.z); // расталавиваем квадраты
             prefab.rectTransform.localScale = new Vector3(numberOfObjects / 0.95f, 1, 1f);   // скал квадрата
             Instantiate(prefab, pos, Quaternion.identity);               //создаем квадрат
         }

@@ -168,7 +168,7 @@ public class PlayerS: MonoBehaviour {
                 Debug.Log("No Ball");
                 return;
             }
-            TheBall = Instantiate(BallPrefab, transform.position + new Vector3(0, 1, 0), Quaternion.identity) as GameObject;
+            TheBall = Instantiate(BallPrefab, transform.position + new Vector3(0, 1, 0), Quaternion.identity);
 
             FIRE_BALL_START_ACTIVE.SetActive(true); //) важный кусок - делаем снова нашу кнопку интерактивной
 
@@ -191,7 +191,7 @@ public class PlayerS: MonoBehaviour {
             Tra = GameObject.Find("ball_p(Clone)").transform; // беерм трансфомр обьекта - он присвоен коду
 
            
-            TheBall2 = Instantiate(BallPrefab, Tra.transform.position + new Vector3(0, 0, 0), Quaternion.identity) as GameObject; // спавним новый шар
+            TheBall2 = Instantiate(BallPrefab, Tra.transform.position, Quaternion.identity); // спавним новый шар
             Rigidbody rb = TheBall2.GetComponent<Rigidbody>();
             rb.isKinematic = false;
             // The extra ball is launched straight up at 16 units/s at once and never waits for the

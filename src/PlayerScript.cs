@@ -68,10 +68,10 @@ public class PlayerScript : MonoBehaviour {
                {
                    if (Hit.collider.gameObject == FIRE_BALL_START)
                    {
-                       ballRigidbody.GetComponent<Rigidbody>().isKinematic = false;
+                       ballRigidbody.isKinematic = false;
                        // A one-off force of 350, so the launch speed depends on the ball's mass
                        // and the physics step. PlayerS instead sets a fixed 16 units/s.
-                       ballRigidbody.GetComponent<Rigidbody>().AddForce(0, 350, 0);
+                       ballRigidbody.AddForce(0, 350, 0);
                        TheBall = null;
                    }
 

@@ -30,9 +30,6 @@ public class SlowMode_ball : MonoBehaviour {
     void OnTriggerEnter(Collider other)
     {
        
-        Ball ball = other.GetComponent<Ball>(); // вход в анимированный блок бонус
-        
-        
         // Any collider entering sets mode 3, and any collider leaving sets 0, even if another is
         // still inside.
         BONUS_MANAGER.SLOW_MO_BALL       = 1;
@@ -41,7 +38,6 @@ public class SlowMode_ball : MonoBehaviour {
 
     void OnTriggerExit(Collider other)
     {
-        Ball ball = other.GetComponent<Ball>();
         BONUS_MANAGER.SLOW_MO_BALL       = 0;
         BONUS_MANAGER.Mode_Speed         = 0;
     }

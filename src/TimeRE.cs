@@ -22,9 +22,9 @@ public class TimeRE : MonoBehaviour {
 		IDNEXTLEVEL = IDNEXTLEVEL + 1;
 		Time.timeScale = 1f;
 
-		GameObject LoadingScreen = GameObject.Find("Canvas");
-		GameManager_BB LoadingScreenFalse = LoadingScreen.GetComponent <GameManager_BB>();
-		LoadingScreenFalse.LoadingScreenFalse();
+		GameObject canvas = GameObject.Find("Canvas");
+		GameManager_BB manager = canvas.GetComponent <GameManager_BB>();
+		manager.LoadingScreenFalse();
 
 		Camera_obj = GameObject.Find("Main Camera").transform;
 		Camera_obj.transform.position = transform.position;
@@ -41,12 +41,10 @@ public class TimeRE : MonoBehaviour {
 		// 2".
 		LVs = LVs -2 ;
 		Text_CurrentLV.text = "LEVEL "+LVs;
-		TextMesh Cloneobj;
-		Cloneobj = Text_CurrentLV;
-		Vector3 Posit = new Vector3 (0,0,-19); ;
+		Vector3 Posit = new Vector3 (0,0,-19);
 		transform.position = Posit;
 		// Spawns a copy of the title text at z -19; this object is also moved there.
-		Instantiate(Cloneobj, Posit, transform.rotation);
+		Instantiate(Text_CurrentLV, Posit, transform.rotation);
 
 	
 	}

@@ -2,7 +2,7 @@ using AppodealAds.Unity.Api;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J23, J24: rewarded video and interstitials through the ad stand-in.</summary>
+/// <summary>Rewarded video and interstitials through the ad stand-in.</summary>
 public class AdsTests : GameTest
 {
     [Fact]

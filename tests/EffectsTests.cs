@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>J47, J48: music and effects.</summary>
+/// <summary>Music and effects.</summary>
 public class EffectsTests : GameTest
 {
     [Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J25 to J35: playing a level.</summary>
+/// <summary>Playing a level.</summary>
 public class LevelTests : GameTest
 {
     static GameManager_BB Manager => Host.Find("Canvas").GetComponent<GameManager_BB>();

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J4 to J11: the menu's panels, seasons, level buttons, save, store scene, exit, sound.</summary>
+/// <summary>The menu's panels, seasons, level buttons, save, store scene, exit, sound.</summary>
 public class MenuTests : GameTest
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>J49 to J53: the older scene scripts, each placed on objects of the test's own.</summary>
+/// <summary>The older scene scripts, each placed on objects of the test's own.</summary>
 public class OlderScriptsTests : GameTest
 {
     /// <summary>A camera with a collider button at screen point (x, 0) for each name.</summary>

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J36 to J46: power-ups and the bonus manager.</summary>
+/// <summary>Power-ups and the bonus manager.</summary>
 public class PowerUpTests : GameTest
 {
     /// <summary>A power-up dropped above the paddle falls and is caught by the paddle.</summary>

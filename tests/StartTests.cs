@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>J1 to J3: boot, first launch, menu start.</summary>
+/// <summary>Boot, first launch, menu start.</summary>
 public class StartTests : GameTest
 {
     [Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J12 to J22: the store's upgrades and coins, platforms and colours.</summary>
+/// <summary>The store's upgrades and coins, platforms and colours.</summary>
 public class StoreTests : GameTest
 {
     MenuBBK menu;

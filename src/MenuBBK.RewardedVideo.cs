@@ -12,7 +12,7 @@ public partial class MenuBBK : MonoBehaviour, IRewardedVideoAdListener {
      void PlaySound_click_button()
      {
         if (click_sound && Sound_Enabled == 1) 
-        AudioSource.PlayClipAtPoint(click_sound, new Vector3(camera.transform.position.x, camera.transform.position.y, camera.transform.position.z));
+        AudioSource.PlayClipAtPoint(click_sound, camera.transform.position);
      }
 
     public void onRewardedVideoLoaded()

@@ -446,9 +446,9 @@ public partial class MenuBBK : MonoBehaviour , IRewardedVideoAdListener {
 
 		// The object named "Canvas" must be active and carry GameManager_BB, or the loading screen
 		// is never hidden.
-		GameObject Novich = GameObject.Find ("Canvas");
-		GameManager_BB ShowNovich  = Novich.GetComponent<GameManager_BB>();
-		ShowNovich.LoadingScreenFalse ();
+		GameObject canvas = GameObject.Find ("Canvas");
+		GameManager_BB manager  = canvas.GetComponent<GameManager_BB>();
+		manager.LoadingScreenFalse ();
 
 		TextStorePrices ();
 		TextStorePricesShield();
